@@ -8,7 +8,7 @@ namespace ASP {
 
 
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
+    public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlUsageTrackingDIV() {
@@ -531,13 +531,12 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "SaveButton";
             __ctrl.CssClass = "stLink2";
-            // Unlike SaveCloseButton, this button posts back without running server-side
-            // validation, so Page.IsValid is not evaluated for it by the framework. Only the
-            // client script gate in OnClientClick stands before the postback.
-            __ctrl.CausesValidation = false;
+            // Like SaveCloseButton, this button runs the page validators on the server after the
+            // client script gate in OnClientClick, so UpdateButton0_Click can read Page.IsValid.
             // The client handler's return value decides the postback: a false result cancels the
             // click, so the button submits only when checkPageValid returns true.
             __ctrl.OnClientClick = "return checkPageValid()";
+            __ctrl.Click += new System.EventHandler(this.UpdateButton0_Click);
 #line 3369 "\\Passwordstate\\admin\\systemsettings\\default.aspx"
 
             
@@ -582,6 +581,7 @@ namespace ASP {
             // CausesValidation keeps its default of true here, so after the client gate passes,
             // the page validators also run on the server for this button.
             __ctrl.OnClientClick = "return checkPageValid()";
+            __ctrl.Click += new System.EventHandler(this.UpdateButton0_Click);
 #line 3378 "\\Passwordstate\\admin\\systemsettings\\default.aspx"
 
             

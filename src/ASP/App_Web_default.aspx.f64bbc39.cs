@@ -7,7 +7,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Routing;
     using System.Web.Security;
@@ -261,6 +260,21 @@ namespace ASP {
             __parser.AddParsedSubObject(__ctrl31);
             // __ctrl22 is reused here for the closing literal. Its earlier value was already added
             // to the page, so overwriting the variable leaves that earlier child in place.
+            __parser.AddParsedSubObject(this.__BuildControl__control1173());
+            __parser.AddParsedSubObject(this.__BuildControlRequireReasons());
+            __parser.AddParsedSubObject(this.__BuildControlRequireReasons_Help());
+            __parser.AddParsedSubObject(this.__BuildControl__control1175());
+            __parser.AddParsedSubObject(this.__BuildControlShowReasonWhenRecalling());
+            __parser.AddParsedSubObject(this.__BuildControlShowReasonWhenRecalling_Help());
+            __parser.AddParsedSubObject(this.__BuildControl__control1177());
+            __parser.AddParsedSubObject(this.__BuildControlShowPasswordImmediatelyAfterRelease());
+            __parser.AddParsedSubObject(this.__BuildControlShowPasswordImmediatelyAfterRelease_Help());
+            __parser.AddParsedSubObject(this.__BuildControl__control1178());
+            __parser.AddParsedSubObject(this.__BuildControlMaximumReleaseTimeAllowedInHours());
+            __parser.AddParsedSubObject(this.__BuildControlMaximumReleaseTimeAllowedInHours_Help());
+            __parser.AddParsedSubObject(this.__BuildControl__control1180());
+            __parser.AddParsedSubObject(this.__BuildControlAllowPasswordRotationAfterRelease());
+            __parser.AddParsedSubObject(this.__BuildControlAllowPasswordRotationAfterRelease_Help());
             __ctrl22 = this.__BuildControl__control1054();
             __parser.AddParsedSubObject(__ctrl22);
             

@@ -208,6 +208,7 @@ namespace ASP {
             #line default
             #line 29 ""
             __parser.AddParsedSubObject(__ctrl8);
+            __parser.AddParsedSubObject(this.__BuildControlCreatePLParentAccess_Help());
 
             #line default
 
@@ -234,6 +235,7 @@ namespace ASP {
             #line default
             #line 29 ""
             __parser.AddParsedSubObject(__ctrl10);
+            __parser.AddParsedSubObject(this.__BuildControlModifyPermission_Help());
 
             #line default
 
@@ -260,6 +262,7 @@ namespace ASP {
             #line default
             #line 29 ""
             __parser.AddParsedSubObject(__ctrl12);
+            __parser.AddParsedSubObject(this.__BuildControlPreventSecAdminPLPermissions_Help());
 
             #line default
 
@@ -286,6 +289,7 @@ namespace ASP {
             #line default
             #line 29 ""
             __parser.AddParsedSubObject(__ctrl14);
+            __parser.AddParsedSubObject(this.__BuildControlAddCreatorToTemplatePermissions_Help());
 
             #line default
 
@@ -312,6 +316,7 @@ namespace ASP {
             #line default
             #line 29 ""
             __parser.AddParsedSubObject(__ctrl16);
+            __parser.AddParsedSubObject(this.__BuildControlHideInbuiltTemplates_Help());
 
             #line default
 
@@ -338,6 +343,7 @@ namespace ASP {
             #line default
             #line 29 ""
             __parser.AddParsedSubObject(__ctrl18);
+            __parser.AddParsedSubObject(this.__BuildControlCopyTemplateFields_Help());
 
             #line default
 
@@ -948,6 +954,24 @@ namespace ASP {
             #line 29 ""
             // This literal closes the div opened at the top of the tab and must be the last child
             // added, or the tab's markup would end unbalanced.
+            __parser.AddParsedSubObject(this.__BuildControl__control1163());
+            __parser.AddParsedSubObject(this.__BuildControlAllowEveryoneListCreation());
+            __parser.AddParsedSubObject(this.__BuildControlAllowEveryoneListCreation_Help());
+            __parser.AddParsedSubObject(this.__BuildControl__control1164());
+            __parser.AddParsedSubObject(this.__BuildControlMaximumPasswordListsPerUser());
+            __parser.AddParsedSubObject(this.__BuildControlMaximumPasswordListsPerUser_Help());
+            __parser.AddParsedSubObject(this.__BuildControl__control1166());
+            __parser.AddParsedSubObject(this.__BuildControlDenyAccessToPersonalPL());
+            __parser.AddParsedSubObject(this.__BuildControlDenyAccessToPersonalPL_Help());
+            __parser.AddParsedSubObject(this.__BuildControl__control1168());
+            __parser.AddParsedSubObject(this.__BuildControlDenyAccessToGrantPL());
+            __parser.AddParsedSubObject(this.__BuildControlDenyAccessToGrantPL_Help());
+            __parser.AddParsedSubObject(this.__BuildControl__control1170());
+            __parser.AddParsedSubObject(this.__BuildControlShowPLsinTemplates());
+            __parser.AddParsedSubObject(this.__BuildControlShowPLsinTemplates_Help());
+            __parser.AddParsedSubObject(this.__BuildControl__control1171());
+            __parser.AddParsedSubObject(this.__BuildControlPLTemplates());
+            __parser.AddParsedSubObject(this.__BuildControlPLTemplates_Help());
             __ctrl65 = this.__BuildControl__control972();
 
             #line default

@@ -1,0 +1,169 @@
+// The compiled page class's start: its constructor, FrameworkInitialize and the page's root tree,
+// written as ASP.NET writes them for the markup.
+namespace ASP {
+    using System.Web.UI;
+    using System.Web.UI.HtmlControls;
+    using System.Web.UI.WebControls;
+
+    public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public admin_systemsettings_default_aspx() {
+            ((System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/admin/systemsettings/default.aspx";
+        }
+
+        // Tracing for the Page Inspector, a design-time tool that is absent here: records nothing.
+        private void __PageInspector_SetTraceData(params object[] traceData) {
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(admin_systemsettings_default_aspx __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(this.__BuildControl__control1());
+            __parser.AddParsedSubObject(this.__BuildControlform1());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"<!DOCTYPE html>
+<html>
+<head>
+    <title>System Settings</title>
+    <style type=""text/css"">
+        body { font-family: Arial, sans-serif; font-size: 13px; }
+        .tabStrip { width: 1193px; border-bottom: 1px solid #999999; padding-bottom: 4px; }
+        .rtsLink { display: inline-block; padding: 3px 6px; color: #333333; }
+        .rtsSelected { font-weight: bold; background-color: #dddddd; }
+        .multiPage { border: 1px solid #999999; border-top: 0px; }
+        .help { display: block; color: #666666; font-size: 11px; }
+        .requiredField { color: #cc0000; }
+        .style12 { width: 120px; }
+        .style3 { width: 15px; }
+    </style>
+    <script type=""text/javascript"">
+        // Runs the page's client validation; a failed validator stops the save and its message is shown.
+        function checkPageValid() {
+            if (typeof (Page_ClientValidate) == 'function' && !Page_ClientValidate()) {
+                var messages = [];
+                for (var i = 0; i < Page_Validators.length; i++)
+                    if (!Page_Validators[i].isvalid) messages.push(Page_Validators[i].errormessage);
+                alert(messages.join('\n'));
+                return false;
+            }
+            return true;
+        }
+    </script>
+</head>
+<body>
+    ");
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm __ctrl;
+            __ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            __ctrl.ID = "form1";
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(this.__BuildControlScriptManager1());
+            __parser.AddParsedSubObject(this.__BuildControlRadTabStrip1());
+            __parser.AddParsedSubObject(this.__BuildControlRadMultiPage1());
+            __parser.AddParsedSubObject(this.__BuildControl__control1110());
+            __parser.AddParsedSubObject(this.__BuildControlSaveButton());
+            __parser.AddParsedSubObject(this.__BuildControl__control1112());
+            __parser.AddParsedSubObject(this.__BuildControlSaveCloseButton());
+            __parser.AddParsedSubObject(this.__BuildControl__control1114());
+            __parser.AddParsedSubObject(this.__BuildControlRequiredFieldValidator3());
+            __parser.AddParsedSubObject(this.__BuildControl__control1115());
+            __parser.AddParsedSubObject(this.__BuildControlRequiredFieldValidator1());
+            __parser.AddParsedSubObject(this.__BuildControl__control1116());
+            __parser.AddParsedSubObject(this.__BuildControlRequiredFieldValidator6());
+            __parser.AddParsedSubObject(this.__BuildControl__control1117());
+            __parser.AddParsedSubObject(this.__BuildControlRequiredFieldValidator7());
+            __parser.AddParsedSubObject(this.__BuildControlUpdatePanel1());
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.ScriptManager __BuildControlScriptManager1() {
+            System.Web.UI.ScriptManager __ctrl;
+            this.ScriptManager1 = new System.Web.UI.ScriptManager();
+            __ctrl = this.ScriptManager1;
+            __ctrl.ID = "ScriptManager1";
+            __ctrl.EnablePageMethods = true;
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadTabStrip __BuildControlRadTabStrip1() {
+            Telerik.Web.UI.RadTabStrip __ctrl;
+            this.RadTabStrip1 = new Telerik.Web.UI.RadTabStrip();
+            __ctrl = this.RadTabStrip1;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "RadTabStrip1";
+            __ctrl.MultiPageID = "RadMultiPage1";
+            __ctrl.CssClass = "tabStrip";
+            this.__BuildControl__control2(__ctrl.Tabs);
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control2(System.Collections.Generic.List<Telerik.Web.UI.RadTab> __ctrl) {
+            __ctrl.Add(new Telerik.Web.UI.RadTab { Text = "Active Directory Options", PageViewID = "ActiveDirectoryOptionsPage" });
+            __ctrl.Add(new Telerik.Web.UI.RadTab { Text = "Allowed IP Ranges", PageViewID = "AllowedIPPage" });
+            __ctrl.Add(new Telerik.Web.UI.RadTab { Text = "API Keys", PageViewID = "APIKeyPage" });
+            __ctrl.Add(new Telerik.Web.UI.RadTab { Text = "Auditing", PageViewID = "RadPageView1" });
+            __ctrl.Add(new Telerik.Web.UI.RadTab { Text = "Authentication Options", PageViewID = "AuthenticationPage" });
+            __ctrl.Add(new Telerik.Web.UI.RadTab { Text = "Branding", PageViewID = "BrandingPage" });
+            __ctrl.Add(new Telerik.Web.UI.RadTab { Text = "Check For Updates", PageViewID = "CheckUpdatesPage" });
+            __ctrl.Add(new Telerik.Web.UI.RadTab { Text = "Email Options", PageViewID = "EmailOptionsPage" });
+            __ctrl.Add(new Telerik.Web.UI.RadTab { Text = "Folder Options", PageViewID = "FolderOptionsPage" });
+            __ctrl.Add(new Telerik.Web.UI.RadTab { Text = "High Availability Options", PageViewID = "HighAvailabilityPage" });
+            __ctrl.Add(new Telerik.Web.UI.RadTab { Text = "Hosts", PageViewID = "HostsPage" });
+            __ctrl.Add(new Telerik.Web.UI.RadTab { Text = "Miscellaneous", PageViewID = "MiscellaneousPage" });
+            __ctrl.Add(new Telerik.Web.UI.RadTab { Text = "Mobile Access", PageViewID = "MobileAccessPage" });
+            __ctrl.Add(new Telerik.Web.UI.RadTab { Text = "Password List Options", PageViewID = "PasswordListOptionsPage" });
+            __ctrl.Add(new Telerik.Web.UI.RadTab { Text = "Password Options", PageViewID = "PasswordOptionsPage" });
+            __ctrl.Add(new Telerik.Web.UI.RadTab { Text = "Password Reset Options", PageViewID = "PasswordResetPage" });
+            __ctrl.Add(new Telerik.Web.UI.RadTab { Text = "Proxy & Syslog Servers", PageViewID = "ProxyServerPage" });
+            __ctrl.Add(new Telerik.Web.UI.RadTab { Text = "Usage Tracking", PageViewID = "UsageTrackingPage" });
+            __ctrl.Add(new Telerik.Web.UI.RadTab { Text = "User Acceptance Policy", PageViewID = "UAPPage" });
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.UpdatePanel __BuildControlUpdatePanel1() {
+            System.Web.UI.UpdatePanel __ctrl;
+            this.UpdatePanel1 = new System.Web.UI.UpdatePanel();
+            __ctrl = this.UpdatePanel1;
+            __ctrl.ID = "UpdatePanel1";
+            __ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control3));
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control3(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(this.__BuildControlResetButton());
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlResetButton() {
+            System.Web.UI.WebControls.Button __ctrl;
+            this.ResetButton = new System.Web.UI.WebControls.Button();
+            __ctrl = this.ResetButton;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "ResetButton";
+            __ctrl.Text = "Reset to Defaults";
+            __ctrl.Click += new System.EventHandler(this.Reset_Click);
+            return __ctrl;
+        }
+    }
+}
