@@ -1,0 +1,142 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests
+{
+    // The page's jobs, run over HTTP against the site that ./run starts, as a browser runs them.
+    public class JobTests
+    {
+        static DataRow Stored()
+        {
+            return Functions.GetDataSet(new SqlCommand("proc_GetSystemSettings")).Tables[0].Rows[0];
+        }
+
+        static SiteClient OpenAsAdmin()
+        {
+            var admin = SiteClient.SignedIn("admin", "admin-password").Get(SiteClient.PagePath);
+            Assert.Equal(HttpStatusCode.OK, admin.Last.StatusCode);
+            return admin;
+        }
+
+        static SiteClient Save(SiteClient client, Dictionary<string, string> form)
+        {
+            form["__EVENTTARGET"] = "SaveButton";
+            form["__EVENTARGUMENT"] = "";
+            return client.Post(SiteClient.PagePath, form);
+        }
+
+        [Fact]
+        public void Open_shows_every_tab_with_the_stored_values_and_help()
+        {
+            var admin = OpenAsAdmin();
+            foreach (var tab in new[] { "ActiveDirectoryOptionsPage", "AllowedIPPage", "APIKeyPage", "RadPageView1", "AuthenticationPage",
+                "BrandingPage", "CheckUpdatesPage", "EmailOptionsPage", "FolderOptionsPage", "HighAvailabilityPage", "HostsPage",
+                "MiscellaneousPage", "MobileAccessPage", "PasswordListOptionsPage", "PasswordOptionsPage", "PasswordResetPage",
+                "ProxyServerPage", "UsageTrackingPage", "UAPPage" })
+                Assert.Contains("<div id=\"" + tab + "\" class=\"rmpView\"", admin.Html);
+            Assert.Equal(19, Regex.Matches(admin.Html, "<a href=\"#\" class=\"rtsLink[^>]*>").Count); // a tab each
+
+            var stored = Stored();
+            foreach (var setting in new[] { "LockdownLevel", "WebsiteURL", "MaxPageBuilderResults", "FolderCreationADGroup", "AutoGeneratePWCounter",
+                "DenyAccessToPersonalPL", "ShowReasonWhenRecalling", "PreventSecAdminPLPermissions", "ShowPLsinTemplates", "PLTemplates" })
+                Assert.Equal(stored[setting].ToString(), admin.Field(setting).Trim());
+            Assert.Equal(stored["ModifyPermission"].ToString().Split(',')[1] == "True" ? "Edit" : null, admin.Field("ModifyPermission$1"));
+
+            var help = Functions.GetDataSet(new SqlCommand("proc_GetSystemHelp")).Tables[0];
+            var positions = new Dictionary<string, int> { { "LockdownLevel", 17 }, { "WebsiteURL", 51 }, { "ModifyPermission", 7 }, { "HideInbuiltTemplates", 2 },
+                { "AddCreatorToTemplatePermissions", 56 }, { "PLTemplates", 55 }, { "MaximumPasswordListsPerUser", 8 }, { "ShowPLsinTemplates", 37 } };
+            foreach (var p in positions)
+                Assert.Contains("id=\"" + p.Key + "_Help\" class=\"help\">" + help.Rows[p.Value]["Help"] + "<", admin.Html);
+            Assert.Equal(26, Regex.Matches(admin.Html, "id=\"\\w+_Help\" class=\"help\">[^<]+<").Count);
+        }
+
+        [Fact]
+        public void Refuse_sends_away_visitors_who_are_not_administrators()
+        {
+            var anonymous = new SiteClient().Get(SiteClient.PagePath);
+            Assert.Equal(HttpStatusCode.Found, anonymous.Last.StatusCode);
+            Assert.Equal("/", anonymous.Location);
+
+            var user = SiteClient.SignedIn("user", "user-password").Get(SiteClient.PagePath);
+            Assert.Equal("/", user.Location);
+
+            // a Save posted by the ordinary account, with the administrator's form, stores nothing
+            var form = OpenAsAdmin().Form();
+            form["WebsiteURL"] = "http://refused.example/";
+            Save(user, form);
+            Assert.Equal(HttpStatusCode.Found, user.Last.StatusCode);
+            Assert.NotEqual("http://refused.example/", Stored()["WebsiteURL"].ToString());
+        }
+
+        [Fact]
+        public void Save_stores_the_changes_of_several_tabs_and_reopening_shows_them()
+        {
+            var admin = OpenAsAdmin();
+            var form = admin.Form();
+            form["WebsiteURL"] = " https://pass words.example/a_b!";           // Miscellaneous
+            form["FolderCreationADGroup"] = "DOMAIN\\Pass Admins!";            // Active Directory Options
+            form["LockdownLevel"] = "2";                                        // Authentication Options
+            form["MaxReportingResults"] = "321";                                // Auditing
+            form["PreventSecAdminPLPermissions"] = "Yes";                       // Password List Options
+            form["DenyAccessToPersonalPL"] = "1";
+            form.Remove("CreatePLParentAccess$0");
+            form["CreatePLParentAccess$1"] = "Creator";
+            form["ShowReasonWhenRecalling"] = "0";                              // Password Options
+            try
+            {
+                Save(admin, form);
+                Assert.Equal(HttpStatusCode.OK, admin.Last.StatusCode);
+
+                var reopened = OpenAsAdmin();
+                Assert.Equal("https://passwords.example/ab", reopened.Field("WebsiteURL"));
+                Assert.Equal("DOMAIN\\PassAdmins", reopened.Field("FolderCreationADGroup"));
+                Assert.Equal("2", reopened.Field("LockdownLevel"));
+                Assert.Equal("321", reopened.Field("MaxReportingResults"));
+                Assert.Equal("Yes", reopened.Field("PreventSecAdminPLPermissions"));
+                Assert.Equal("1", reopened.Field("DenyAccessToPersonalPL"));
+                Assert.Null(reopened.Field("CreatePLParentAccess$0"));
+                Assert.Equal("Creator", reopened.Field("CreatePLParentAccess$1"));
+                Assert.Equal("0", reopened.Field("ShowReasonWhenRecalling"));
+
+                // a required field left empty saves nothing
+                form = reopened.Form();
+                form["AutoClearClipboard"] = "";
+                form["WebsiteURL"] = "http://unsaved.example/";
+                Save(reopened, form);
+                Assert.Equal("/bounce.aspx?lo", reopened.Location);
+                Assert.Equal("https://passwords.example/ab", Stored()["WebsiteURL"].ToString());
+            }
+            finally
+            {
+                Functions.DoAdminAction(new SqlCommand("proc_ResetSystemSettings"), 0);
+            }
+        }
+
+        [Fact]
+        public void Reset_restores_the_defaults_through_an_asynchronous_post()
+        {
+            var admin = OpenAsAdmin();
+            var form = admin.Form();
+            form["LockdownLevel"] = "1";
+            form["WebsiteURL"] = "http://changed.example/";
+            Save(admin, form);
+            Assert.Equal("1", Stored()["LockdownLevel"].ToString());
+
+            form = OpenAsAdmin().Form();
+            form["ScriptManager1"] = "UpdatePanel1|ResetButton";
+            form["__EVENTTARGET"] = "";
+            form["__ASYNCPOST"] = "true";
+            form["ResetButton"] = "Reset to Defaults";
+            admin.Post(SiteClient.PagePath, form, async: true);
+            Assert.Contains("pageRedirect||/admin/systemsettings/confirm.aspx?update|", admin.Html);
+
+            var reopened = OpenAsAdmin();
+            Assert.Equal("0", reopened.Field("LockdownLevel"));
+            Assert.Equal("http://localhost/", reopened.Field("WebsiteURL"));
+        }
+    }
+}
