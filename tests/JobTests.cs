@@ -138,5 +138,32 @@ namespace Tests
             Assert.Equal("0", reopened.Field("LockdownLevel"));
             Assert.Equal("http://localhost/", reopened.Field("WebsiteURL"));
         }
+
+        static string TestEmail(SiteClient client, string port, string address)
+        {
+            var request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, SiteClient.PagePath + "/TestEmail")
+            {
+                Content = new System.Net.Http.StringContent("{\"EmailServer\":\"127.0.0.1\",\"PortNumber\":\"" + port + "\",\"MailTLS\":\"False\"," +
+                    "\"UseMailboxtoSend\":\"False\",\"UserName\":\"\",\"Password\":\"\",\"DomainName\":\"\",\"MB_SMTPAddress\":\"" + address + "\"}",
+                    System.Text.Encoding.UTF8, "application/json")
+            };
+            return client.Send(request).Html;
+        }
+
+        [Fact]
+        public void Test_email_sends_a_message_with_the_typed_settings_or_tells_why_not()
+        {
+            var admin = OpenAsAdmin();
+            string address = "test-" + System.Guid.NewGuid().ToString("N") + "@example.com";
+            string port = System.Environment.GetEnvironmentVariable("SMTP_PORT") ?? "2525";
+            Assert.Contains("The test email was sent to " + address, TestEmail(admin, port, address));
+            Assert.Contains("To: " + address, System.IO.File.ReadAllText(System.Environment.GetEnvironmentVariable("SMTP_LOG"))); // the SMTP server got it
+
+            var listener = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0); // a port on which nothing answers
+            listener.Start();
+            int closed = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            Assert.Contains("The test email could not be sent", TestEmail(admin, closed.ToString(), address));
+        }
     }
 }

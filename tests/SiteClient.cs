@@ -38,6 +38,11 @@ namespace Tests
         {
             var request = new HttpRequestMessage(HttpMethod.Post, path) { Content = new FormUrlEncodedContent(fields) };
             if (async) request.Headers.Add("X-MicrosoftAjax", "Delta=true");
+            return Send(request);
+        }
+
+        public SiteClient Send(HttpRequestMessage request)
+        {
             Last = http.SendAsync(request).Result;
             Html = Last.Content.ReadAsStringAsync().Result;
             return this;

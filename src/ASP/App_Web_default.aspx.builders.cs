@@ -2944,7 +2944,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(@"
                         <br /><br />
-                        <strong>Mailbox:</strong><br />
+                        <strong>Mailbox used to send emails:</strong><br />
                         ");
             return __ctrl;
         }
@@ -2953,8 +2953,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control532() {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(@"
-                        <br />
-                        <strong>Mailbox Credentials:</strong>&nbsp;");
+                        ");
             return __ctrl;
         }
 

@@ -53,12 +53,26 @@ namespace ASP {
         function checkPageValid() {
             if (typeof (Page_ClientValidate) == 'function' && !Page_ClientValidate()) {
                 var messages = [];
-                for (var i = 0; i < Page_Validators.length; i++)
-                    if (!Page_Validators[i].isvalid) messages.push(Page_Validators[i].errormessage);
+                for (var i = 0; i < Page_Validators.length; i++) {
+                    var v = Page_Validators[i];
+                    if (v.enabled !== false && v.enabled !== 'False' && !v.evaluationfunction(v)) messages.push(v.errormessage);
+                }
                 alert(messages.join('\n'));
                 return false;
             }
             return true;
+        }
+
+        // The Email tab's Test Email link: on 'Start' the typed email settings go to the page method
+        // TestEmail without a postback, and its answer is shown.
+        function TestEmailSettings(step) {
+            if (window.event) window.event.preventDefault(); // the link would post the page back
+            if (step != 'Start') return;
+            var value = function (id) { return document.getElementById(id).value; };
+            var choice = function (name) { var r = document.querySelector('input[name=""' + name + '""]:checked'); return r ? r.value : ''; };
+            PageMethods.TestEmail(value('EmailServer'), value('PortNumber'), choice('MailTLS'), choice('UseMailboxtoSend'),
+                value('UserName'), value('Password'), value('DomainName'), value('MB_SMTPAddress'),
+                function (answer) { alert(answer); }, function (error) { alert(error.get_message()); });
         }
     </script>
 </head>

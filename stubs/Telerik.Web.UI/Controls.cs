@@ -155,7 +155,8 @@ namespace Telerik.Web.UI
                 writer.AddAttribute(HtmlTextWriterAttribute.Class, index == multiPage.SelectedIndex ? "rtsLink rtsSelected" : "rtsLink");
                 writer.AddAttribute(HtmlTextWriterAttribute.Onclick, string.Format(
                     "var v=[{0}];for(var i=0;i<v.length;i++)document.getElementById(v[i]).style.display=i=={1}?'block':'none';" +
-                    "document.getElementById('{2}_SelectedIndex').value={1};return false;",
+                    "document.getElementById('{2}_SelectedIndex').value={1};" +
+                    "var a=this.parentNode.getElementsByTagName('a');for(var j=0;j<a.length;j++)a[j].className=a[j]==this?'rtsLink rtsSelected':'rtsLink';return false;",
                     string.Join(",", ids), index, multiPage.ClientID));
                 writer.RenderBeginTag(HtmlTextWriterTag.A);
                 writer.WriteEncodedText(tab.Text);
