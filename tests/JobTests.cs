@@ -64,11 +64,12 @@ namespace Tests
             var user = SiteClient.SignedIn("user", "user-password").Get(SiteClient.PagePath);
             Assert.Equal("/", user.Location);
 
-            // a Save posted by the ordinary account, with the administrator's form, stores nothing
+            // a Save posted by the ordinary account, with the administrator's form, stores nothing:
+            // Page_Load sends it away before the click is handled
             var form = OpenAsAdmin().Form();
             form["WebsiteURL"] = "http://refused.example/";
             Save(user, form);
-            Assert.Equal(HttpStatusCode.Found, user.Last.StatusCode);
+            Assert.Equal("/", user.Location);
             Assert.NotEqual("http://refused.example/", Stored()["WebsiteURL"].ToString());
         }
 
