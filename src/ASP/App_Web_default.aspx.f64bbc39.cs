@@ -258,8 +258,6 @@ namespace ASP {
             __parser.AddParsedSubObject(__ctrl42);
             __ctrl31 = this.__BuildControlHP_Length();
             __parser.AddParsedSubObject(__ctrl31);
-            // __ctrl22 is reused here for the closing literal. Its earlier value was already added
-            // to the page, so overwriting the variable leaves that earlier child in place.
             __parser.AddParsedSubObject(this.__BuildControl__control1173());
             __parser.AddParsedSubObject(this.__BuildControlRequireReasons());
             __parser.AddParsedSubObject(this.__BuildControlRequireReasons_Help());
@@ -275,6 +273,8 @@ namespace ASP {
             __parser.AddParsedSubObject(this.__BuildControl__control1180());
             __parser.AddParsedSubObject(this.__BuildControlAllowPasswordRotationAfterRelease());
             __parser.AddParsedSubObject(this.__BuildControlAllowPasswordRotationAfterRelease_Help());
+            // __ctrl22 is reused here for the closing literal. Its earlier value was already added
+            // to the page, so overwriting the variable leaves that earlier child in place.
             __ctrl22 = this.__BuildControl__control1054();
             __parser.AddParsedSubObject(__ctrl22);
             
