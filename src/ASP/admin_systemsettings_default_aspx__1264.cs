@@ -952,8 +952,6 @@ namespace ASP {
 
             #line default
             #line 29 ""
-            // This literal closes the div opened at the top of the tab and must be the last child
-            // added, or the tab's markup would end unbalanced.
             __parser.AddParsedSubObject(this.__BuildControl__control1163());
             __parser.AddParsedSubObject(this.__BuildControlAllowEveryoneListCreation());
             __parser.AddParsedSubObject(this.__BuildControlAllowEveryoneListCreation_Help());
@@ -972,6 +970,8 @@ namespace ASP {
             __parser.AddParsedSubObject(this.__BuildControl__control1171());
             __parser.AddParsedSubObject(this.__BuildControlPLTemplates());
             __parser.AddParsedSubObject(this.__BuildControlPLTemplates_Help());
+            // This literal closes the div opened at the top of the tab and must be the last child
+            // added, or the tab's markup would end unbalanced.
             __ctrl65 = this.__BuildControl__control972();
 
             #line default
