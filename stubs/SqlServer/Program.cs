@@ -86,7 +86,7 @@ namespace SqlServerStandIn
 
     class Program
     {
-        const byte PreLogin = 0x12, Login7 = 0x10, Rpc = 0x03, SqlBatch = 0x01, Attention = 0x06, Reply = 0x04;
+        const byte PreLogin = 0x12, Login7 = 0x10, Rpc = 0x03, Reply = 0x04;
         static readonly Encoding Ansi = Encoding.GetEncoding(1252);
         static Database db;
 
@@ -118,8 +118,6 @@ namespace SqlServerStandIn
                         if (type == PreLogin) Send(stream, PreLoginReply());
                         else if (type == Login7) Send(stream, LoginReply());
                         else if (type == Rpc) Send(stream, RunRpc(message));
-                        else if (type == Attention) Send(stream, Done(0xFD, 0x20, 0));
-                        else if (type == SqlBatch) Send(stream, Concat(Error("Only stored procedures are held here."), Done(0xFD, 0x02, 0)));
                     }
                 }
             }
@@ -218,8 +216,7 @@ namespace SqlServerStandIn
         {
             var r = new Reader(m);
             r.Skip((int)r.UInt() - 4); // ALL_HEADERS, whose length counts itself
-            int nameLength = r.UShort();
-            string proc = nameLength == 0xFFFF ? "#" + r.UShort() : r.Unicode(nameLength);
+            string proc = r.Unicode(r.UShort());
             r.UShort(); // option flags
             var args = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             while (!r.End && r.Peek() != 0x80 && r.Peek() != 0xFF)
@@ -280,13 +277,6 @@ namespace SqlServerStandIn
             return w.ToArray();
         }
 
-        static byte[] Concat(byte[] a, byte[] b)
-        {
-            var all = new byte[a.Length + b.Length];
-            a.CopyTo(all, 0); b.CopyTo(all, a.Length);
-            return all;
-        }
-
         class Writer
         {
             readonly MemoryStream s = new MemoryStream();
@@ -311,35 +301,29 @@ namespace SqlServerStandIn
             public uint UInt() { uint v = BitConverter.ToUInt32(m, p); p += 4; return v; }
             public string Unicode(int chars) { string v = Encoding.Unicode.GetString(m, p, chars * 2); p += chars * 2; return v; }
 
-            // A parameter's TYPE_INFO and value: the integer, character and bit types that SqlClient sends.
+            // A parameter's TYPE_INFO and value: the Int and VarChar parameters that the page sends.
             public object Value()
             {
                 int type = Byte();
-                switch (type)
+                if (type == 0x26) // INTN
                 {
-                    case 0x26: case 0x68: // INTN, BITN
-                    {
-                        Byte();
-                        int length = Byte();
-                        long v = 0;
-                        for (int i = 0; i < length; i++) v |= (long)m[p + i] << (8 * i);
-                        p += length;
-                        if (length == 0) return null;
-                        if (type == 0x68) return v != 0;
-                        return length == 4 ? (object)(int)v : length == 2 ? (short)v : length == 1 ? (byte)v : (object)v;
-                    }
-                    case 0xA7: case 0xAF: case 0xE7: case 0xEF: // (N)VARCHAR, (N)CHAR
-                    {
-                        UShort(); Skip(5); // max length, collation
-                        int length = UShort();
-                        if (length == 0xFFFF) return null;
-                        string v = (type == 0xE7 || type == 0xEF ? Encoding.Unicode : Ansi).GetString(m, p, length);
-                        p += length;
-                        return v;
-                    }
-                    default:
-                        throw new NotSupportedException("TDS type 0x" + type.ToString("X2"));
+                    Byte();
+                    int length = Byte();
+                    if (length == 0) return null;
+                    int v = BitConverter.ToInt32(m, p);
+                    p += length;
+                    return v;
                 }
+                if (type == 0xA7) // BIGVARCHAR
+                {
+                    UShort(); Skip(5); // max length, collation
+                    int length = UShort();
+                    if (length == 0xFFFF) return null;
+                    string v = Ansi.GetString(m, p, length);
+                    p += length;
+                    return v;
+                }
+                throw new NotSupportedException("TDS type 0x" + type.ToString("X2"));
             }
         }
     }
