@@ -177,7 +177,11 @@ namespace Telerik.Web.UI
 
     public class EditorCssFileCollection : Collection<EditorCssFile> { }
 
-    /// <summary>An editable text area whose content posts back.</summary>
+    /// <summary>
+    /// An editable text area whose content posts back. As the real editor's does, the content posts
+    /// encoded, in a hidden field that a submit statement fills, so that HTML in it passes the
+    /// page's request validation; the text area itself posts nothing.
+    /// </summary>
     public class RadEditor : WebControl, IPostBackDataHandler
     {
         public RadEditor() : base(HtmlTextWriterTag.Textarea) { }
@@ -194,10 +198,22 @@ namespace Telerik.Web.UI
             set { ViewState["Content"] = value; }
         }
 
-        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        protected override void OnPreRender(EventArgs e)
         {
+            base.OnPreRender(e);
+            Page.ClientScript.RegisterOnSubmitStatement(typeof(RadEditor), ClientID, string.Format(
+                "document.getElementById('{0}_Content').value=document.getElementById('{0}').value.replace(/&/g,'&amp;').replace(/</g,'&lt;');", ClientID));
+        }
+
+        protected override void Render(HtmlTextWriter writer)
+        {
+            base.Render(writer);
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, "hidden");
+            writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID + "_Content");
             writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
-            base.AddAttributesToRender(writer);
+            writer.AddAttribute(HtmlTextWriterAttribute.Value, Content.Replace("&", "&amp;").Replace("<", "&lt;"));
+            writer.RenderBeginTag(HtmlTextWriterTag.Input);
+            writer.RenderEndTag();
         }
 
         protected override void RenderContents(HtmlTextWriter writer)
@@ -207,7 +223,7 @@ namespace Telerik.Web.UI
 
         public bool LoadPostData(string postDataKey, NameValueCollection postCollection)
         {
-            Content = postCollection[postDataKey];
+            Content = HttpUtility.HtmlDecode(postCollection[postDataKey]);
             return false;
         }
 
