@@ -8,6 +8,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -74,7 +75,7 @@ namespace SqlServerStandIn
                         columns = new List<string> { "UserName" };
                         rows = new List<string[]>();
                         object name;
-                        if (args.TryGetValue("UserName", out name) && name != null && Admins.Contains(name.ToString()))
+                        if (args.TryGetValue("UserName", out name) && name != null && Admins.Contains(name.ToString(), StringComparer.OrdinalIgnoreCase))
                             rows.Add(new[] { name.ToString() });
                         return true;
                     default:
