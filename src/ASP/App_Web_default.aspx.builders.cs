@@ -1631,6 +1631,9 @@ namespace ASP {
             __ctrl.MaxLength = 1000;
             __ctrl.TextMode = System.Web.UI.WebControls.TextBoxMode.MultiLine;
             __ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(400);
+            // A MultiLine box does not render MaxLength; a longer value would be cut by the
+            // parameter's VarChar(1000) without a word.
+            __ctrl.Attributes["maxlength"] = "1000";
             return __ctrl;
         }
 
