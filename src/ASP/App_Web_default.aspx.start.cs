@@ -36,6 +36,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.LiteralControl(@"<!DOCTYPE html>
 <html>
 <head>
+    <meta charset=""utf-8"" />
     <title>System Settings</title>
     <style type=""text/css"">
         body { font-family: Arial, sans-serif; font-size: 13px; }
