@@ -52,6 +52,13 @@ namespace Tests
             foreach (var p in positions)
                 Assert.Contains("id=\"" + p.Key + "_Help\" class=\"help\">" + help.Rows[p.Value]["Help"] + "<", admin.Html);
             Assert.Equal(26, Regex.Matches(admin.Html, "id=\"\\w+_Help\" class=\"help\">[^<]+<").Count);
+
+            // the browser posts in the page's own encoding, and keeps PLTemplates within its VarChar(1000)
+            Assert.Contains("<meta charset=\"utf-8\" />", admin.Html);
+            Assert.Matches("<textarea[^>]* id=\"PLTemplates\"[^>]* maxlength=\"1000\"", admin.Html);
+
+            // the database compares account names without regard to case, as SQL Server's collation does
+            Assert.Equal(HttpStatusCode.OK, SiteClient.SignedIn("ADMIN", "admin-password").Get(SiteClient.PagePath).Last.StatusCode);
         }
 
         [Fact]
@@ -87,10 +94,12 @@ namespace Tests
             form.Remove("CreatePLParentAccess$0");
             form["CreatePLParentAccess$1"] = "Creator";
             form["ShowReasonWhenRecalling"] = "0";                              // Password Options
+            form["RadEditor1"] = "&lt;b>Please&lt;/b> accept &amp; agree";    // User Acceptance Policy, as the editor posts "<b>Please</b> accept & agree"
             try
             {
                 Save(admin, form);
                 Assert.Equal(HttpStatusCode.OK, admin.Last.StatusCode);
+                Assert.Contains(">&lt;b&gt;Please&lt;/b&gt; accept &amp; agree</textarea>", admin.Html);
 
                 var reopened = OpenAsAdmin();
                 Assert.Equal("https://passwords.example/ab", reopened.Field("WebsiteURL"));
