@@ -39,6 +39,11 @@ public partial class admin_systemsettings_default {
     protected global::Telerik.Web.UI.RadButton ClearBackgroundButton;
     protected global::Telerik.Web.UI.RadComboBox CodePage;
     protected global::System.Web.UI.WebControls.RadioButtonList CompareScreenPasswordVisibility;
+    protected global::System.Web.UI.WebControls.CompareValidator CompareValidator1;
+    protected global::System.Web.UI.WebControls.CompareValidator CompareValidator2;
+    protected global::System.Web.UI.WebControls.CompareValidator CompareValidator3;
+    protected global::System.Web.UI.WebControls.CompareValidator CompareValidator4;
+    protected global::System.Web.UI.WebControls.CompareValidator CompareValidator5;
     protected global::System.Web.UI.WebControls.RadioButtonList CopyMoveForViewAccess;
     protected global::System.Web.UI.WebControls.RadioButtonList CopyMoveViewAllLists;
     protected global::System.Web.UI.WebControls.CheckBoxList CopyTemplateFields;
@@ -156,6 +161,11 @@ public partial class admin_systemsettings_default {
     protected global::System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator3;
     protected global::System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator6;
     protected global::System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator7;
+    protected global::System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator8;
+    protected global::System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator9;
+    protected global::System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator10;
+    protected global::System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator11;
+    protected global::System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator12;
     protected global::System.Web.UI.WebControls.Button ResetButton;
     protected global::Telerik.Web.UI.RadButton RestoreDialogLogoButton;
     protected global::Telerik.Web.UI.RadButton RestoreLogoButton;

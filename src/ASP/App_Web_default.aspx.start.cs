@@ -103,7 +103,159 @@ namespace ASP {
             __parser.AddParsedSubObject(this.__BuildControlRequiredFieldValidator6());
             __parser.AddParsedSubObject(this.__BuildControl__control1117());
             __parser.AddParsedSubObject(this.__BuildControlRequiredFieldValidator7());
+            // The Int settings go to proc_SetSystemSettings as they are typed: an empty or
+            // non-integer value stops the Save here, as the required fields above do.
+            __parser.AddParsedSubObject(this.__BuildControlRequiredFieldValidator8());
+            __parser.AddParsedSubObject(this.__BuildControlCompareValidator1());
+            __parser.AddParsedSubObject(this.__BuildControlRequiredFieldValidator9());
+            __parser.AddParsedSubObject(this.__BuildControlCompareValidator2());
+            __parser.AddParsedSubObject(this.__BuildControlRequiredFieldValidator10());
+            __parser.AddParsedSubObject(this.__BuildControlCompareValidator3());
+            __parser.AddParsedSubObject(this.__BuildControlRequiredFieldValidator11());
+            __parser.AddParsedSubObject(this.__BuildControlCompareValidator4());
+            __parser.AddParsedSubObject(this.__BuildControlRequiredFieldValidator12());
+            __parser.AddParsedSubObject(this.__BuildControlCompareValidator5());
             __parser.AddParsedSubObject(this.__BuildControlUpdatePanel1());
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlRequiredFieldValidator8() {
+            System.Web.UI.WebControls.RequiredFieldValidator __ctrl;
+            this.RequiredFieldValidator8 = new System.Web.UI.WebControls.RequiredFieldValidator();
+            __ctrl = this.RequiredFieldValidator8;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "RequiredFieldValidator8";
+            __ctrl.ControlToValidate = "MaxPageBuilderResults";
+            __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
+            __ctrl.ErrorMessage = "Maximum number of results on the Page Builder is a required field";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CompareValidator __BuildControlCompareValidator1() {
+            System.Web.UI.WebControls.CompareValidator __ctrl;
+            this.CompareValidator1 = new System.Web.UI.WebControls.CompareValidator();
+            __ctrl = this.CompareValidator1;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "CompareValidator1";
+            __ctrl.ControlToValidate = "MaxPageBuilderResults";
+            __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
+            __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
+            __ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Integer;
+            __ctrl.ErrorMessage = "Maximum number of results on the Page Builder must be a whole number";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlRequiredFieldValidator9() {
+            System.Web.UI.WebControls.RequiredFieldValidator __ctrl;
+            this.RequiredFieldValidator9 = new System.Web.UI.WebControls.RequiredFieldValidator();
+            __ctrl = this.RequiredFieldValidator9;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "RequiredFieldValidator9";
+            __ctrl.ControlToValidate = "MaxReportingResults";
+            __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
+            __ctrl.ErrorMessage = "Maximum number of results in Reports is a required field";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CompareValidator __BuildControlCompareValidator2() {
+            System.Web.UI.WebControls.CompareValidator __ctrl;
+            this.CompareValidator2 = new System.Web.UI.WebControls.CompareValidator();
+            __ctrl = this.CompareValidator2;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "CompareValidator2";
+            __ctrl.ControlToValidate = "MaxReportingResults";
+            __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
+            __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
+            __ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Integer;
+            __ctrl.ErrorMessage = "Maximum number of results in Reports must be a whole number";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlRequiredFieldValidator10() {
+            System.Web.UI.WebControls.RequiredFieldValidator __ctrl;
+            this.RequiredFieldValidator10 = new System.Web.UI.WebControls.RequiredFieldValidator();
+            __ctrl = this.RequiredFieldValidator10;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "RequiredFieldValidator10";
+            __ctrl.ControlToValidate = "MaxArchivingResults";
+            __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
+            __ctrl.ErrorMessage = "Maximum number of results in the Auditing Archive is a required field";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CompareValidator __BuildControlCompareValidator3() {
+            System.Web.UI.WebControls.CompareValidator __ctrl;
+            this.CompareValidator3 = new System.Web.UI.WebControls.CompareValidator();
+            __ctrl = this.CompareValidator3;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "CompareValidator3";
+            __ctrl.ControlToValidate = "MaxArchivingResults";
+            __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
+            __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
+            __ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Integer;
+            __ctrl.ErrorMessage = "Maximum number of results in the Auditing Archive must be a whole number";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlRequiredFieldValidator11() {
+            System.Web.UI.WebControls.RequiredFieldValidator __ctrl;
+            this.RequiredFieldValidator11 = new System.Web.UI.WebControls.RequiredFieldValidator();
+            __ctrl = this.RequiredFieldValidator11;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "RequiredFieldValidator11";
+            __ctrl.ControlToValidate = "MaximumPasswordListsPerUser";
+            __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
+            __ctrl.ErrorMessage = "Maximum number of Password Lists a user may create is a required field";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CompareValidator __BuildControlCompareValidator4() {
+            System.Web.UI.WebControls.CompareValidator __ctrl;
+            this.CompareValidator4 = new System.Web.UI.WebControls.CompareValidator();
+            __ctrl = this.CompareValidator4;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "CompareValidator4";
+            __ctrl.ControlToValidate = "MaximumPasswordListsPerUser";
+            __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
+            __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
+            __ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Integer;
+            __ctrl.ErrorMessage = "Maximum number of Password Lists a user may create must be a whole number";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlRequiredFieldValidator12() {
+            System.Web.UI.WebControls.RequiredFieldValidator __ctrl;
+            this.RequiredFieldValidator12 = new System.Web.UI.WebControls.RequiredFieldValidator();
+            __ctrl = this.RequiredFieldValidator12;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "RequiredFieldValidator12";
+            __ctrl.ControlToValidate = "MaximumReleaseTimeAllowedInHours";
+            __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
+            __ctrl.ErrorMessage = "Longest time a password may stay released is a required field";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CompareValidator __BuildControlCompareValidator5() {
+            System.Web.UI.WebControls.CompareValidator __ctrl;
+            this.CompareValidator5 = new System.Web.UI.WebControls.CompareValidator();
+            __ctrl = this.CompareValidator5;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "CompareValidator5";
+            __ctrl.ControlToValidate = "MaximumReleaseTimeAllowedInHours";
+            __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
+            __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
+            __ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Integer;
+            __ctrl.ErrorMessage = "Longest time a password may stay released must be a whole number";
             return __ctrl;
         }
 
