@@ -119,6 +119,17 @@ namespace Tests
                 Save(reopened, form);
                 Assert.Equal("/bounce.aspx?lo", reopened.Location);
                 Assert.Equal("https://passwords.example/ab", Stored()["WebsiteURL"].ToString());
+
+                // so do an empty number and one that is not a whole number, which no Int parameter takes
+                foreach (var number in new[] { "", "1,000" })
+                {
+                    var again = OpenAsAdmin();
+                    form = again.Form();
+                    form["MaxReportingResults"] = number;
+                    Save(again, form);
+                    Assert.Equal("/bounce.aspx?lo", again.Location);
+                }
+                Assert.Equal("321", Stored()["MaxReportingResults"].ToString());
             }
             finally
             {
