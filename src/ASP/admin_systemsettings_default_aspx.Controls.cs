@@ -1,4 +1,5 @@
-// Builders of the compiled page class that its other pieces call, written as ASP.NET writes them.
+// Builders of the page's controls that the other files of the class call, and of the tabs that none of them builds,
+// written as ASP.NET writes them.
 namespace ASP {
 
     public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
