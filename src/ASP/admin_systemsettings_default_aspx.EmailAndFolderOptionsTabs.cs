@@ -37,7 +37,7 @@ namespace ASP
             global::System.Web.UI.WebControls.Unit __unit1 = new global::System.Web.UI.WebControls.Unit(170.0, global::System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Width = __unit1;
             #line 152 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 129743, 152, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 129743, 152, false);
             return __ctrl;
         }
         
@@ -52,7 +52,7 @@ namespace ASP
                     "           ");
             
             #line 351 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 129895, 351, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 129895, 351, true);
             return __ctrl;
         }
         
@@ -68,7 +68,7 @@ namespace ASP
             global::System.Web.UI.WebControls.Unit __unit1 = new global::System.Web.UI.WebControls.Unit(170.0, global::System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Width = __unit1;
             #line 87 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 130246, 87, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 130246, 87, false);
             return __ctrl;
         }
         
@@ -81,7 +81,7 @@ namespace ASP
                     "                      </table>\r\n                    ");
             
             #line 130 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 130333, 130, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 130333, 130, true);
             return __ctrl;
         }
         
@@ -116,7 +116,7 @@ namespace ASP
             __parser.AddParsedSubObject(__ctrl8);
             __parser.AddParsedSubObject(__ctrl9);
             #line 2057 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 128412, 2057, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 128412, 2057, false);
             return __ctrl;
         }
         
@@ -128,7 +128,7 @@ namespace ASP
                     " 370px; text-align: right;\">\r\n                        ");
             
             #line 122 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 130469, 122, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 130469, 122, true);
             return __ctrl;
         }
         
@@ -136,7 +136,7 @@ namespace ASP
         private global::System.Web.UI.LiteralControl __BuildControl__control538() {
             global::System.Web.UI.LiteralControl __ctrl = new global::System.Web.UI.LiteralControl("Test Email");
             #line 10 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 130701, 10, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 130701, 10, true);
             return __ctrl;
         }
         
@@ -155,7 +155,7 @@ namespace ASP
             // The link's only child is the literal "Test Email", which becomes its visible text.
             __parser.AddParsedSubObject(__ctrl1);
             #line 137 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 130591, 137, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 130591, 137, false);
             return __ctrl;
         }
         
@@ -167,7 +167,7 @@ namespace ASP
                     "            </div>\r\n                    </div>\r\n                ");
             
             #line 74 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 130728, 74, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 130728, 74, true);
             return __ctrl;
         }
         
@@ -250,7 +250,7 @@ namespace ASP
             __parser.AddParsedSubObject(__ctrl32);
             __parser.AddParsedSubObject(__ctrl33);
             #line 11002 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 119822, 11002, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 119822, 11002, false);
             return __ctrl;
         }
         
@@ -262,7 +262,7 @@ namespace ASP
                     "<!-- Beginning of Folder Options Tab -->\r\n                ");
             
             #line 129 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 130824, 129, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 130824, 129, true);
             return __ctrl;
         }
         
@@ -277,7 +277,7 @@ namespace ASP
                     "ted upwards to upper level Folders):</strong><br />\r\n                        ");
             
             #line 434 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 131012, 434, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 131012, 434, true);
             return __ctrl;
         }
         
@@ -320,7 +320,7 @@ namespace ASP
             __ctrl.AutoPostBack = true;
             this.__BuildControl__control542(__ctrl.Items);
             #line 316 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 131446, 316, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 131446, 316, false);
             return __ctrl;
         }
         
@@ -333,7 +333,7 @@ namespace ASP
                     "s\' feature for top level Folders:</strong><br />\r\n                        ");
             
             #line 254 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 131762, 254, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 131762, 254, true);
             return __ctrl;
         }
         
@@ -370,7 +370,7 @@ namespace ASP
             __ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
             this.__BuildControl__control546(__ctrl.Items);
             #line 288 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 132016, 288, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 132016, 288, false);
             return __ctrl;
         }
         
@@ -385,7 +385,7 @@ namespace ASP
                     "        ");
             
             #line 267 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 132304, 267, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 132304, 267, true);
             return __ctrl;
         }
         
@@ -426,7 +426,7 @@ namespace ASP
             __ctrl.AutoPostBack = true;
             this.__BuildControl__control550(__ctrl.Items);
             #line 306 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 132571, 306, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 132571, 306, false);
             return __ctrl;
         }
         
@@ -438,7 +438,7 @@ namespace ASP
                     "         ");
             
             #line 110 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 132877, 110, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 132877, 110, true);
             return __ctrl;
         }
         
@@ -465,7 +465,7 @@ namespace ASP
             __parser.AddParsedSubObject(__ctrl6);
             __parser.AddParsedSubObject(__ctrl7);
             #line 2056 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 130953, 2056, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 130953, 2056, false);
             return __ctrl;
         }
         
@@ -476,7 +476,7 @@ namespace ASP
                     "ginning of High Availability Options Tab -->\r\n                ");
             
             #line 141 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 133009, 141, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 133009, 141, true);
             return __ctrl;
         }
         
@@ -492,7 +492,7 @@ namespace ASP
                     "                     ");
             
             #line 375 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 133212, 375, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 133212, 375, true);
             return __ctrl;
         }
         
@@ -509,7 +509,7 @@ namespace ASP
             global::System.Web.UI.WebControls.Unit __unit1 = new global::System.Web.UI.WebControls.Unit(30.0, global::System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Width = __unit1;
             #line 91 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 133587, 91, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 133587, 91, false);
             return __ctrl;
         }
         
@@ -524,7 +524,7 @@ namespace ASP
                     "           ");
             
             #line 287 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 133678, 287, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 133678, 287, true);
             return __ctrl;
         }
         
@@ -538,7 +538,7 @@ namespace ASP
             // treat "1" and role codes such as "SS" as distinct kinds of value.
             __ctrl.Value = "1";
             #line 115 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 134149, 115, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 134149, 115, false);
             return __ctrl;
         }
         
@@ -551,7 +551,7 @@ namespace ASP
             // "SS" picks only Security Administrators holding the System Settings role.
             __ctrl.Value = "SS";
             #line 110 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 134298, 110, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 134298, 110, false);
             return __ctrl;
         }
         
@@ -579,7 +579,7 @@ namespace ASP
             __ctrl.Attributes["style"] = "padding-top: 10px;";
             this.__BuildControl__control557(__ctrl.Items);
             #line 529 "C:\Projects\Passwordstate\TextChangesOnly\admin\systemsettings\default.aspx"
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 133965, 529, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 133965, 529, false);
             return __ctrl;
         }
     }

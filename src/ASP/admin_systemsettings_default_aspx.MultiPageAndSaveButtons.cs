@@ -45,7 +45,7 @@ namespace ASP {
             // 225918 + 1304 = 227222, where the closing whitespace literal of the usage tracking
             // page starts. The DIV covers the radio list, the editor container and the literals
             // between them.
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 225918, 1304, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 225918, 1304, false);
             return __ctrl;
         }
         
@@ -54,7 +54,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(@"
                 ");
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 227222, 18, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 227222, 18, true);
             return __ctrl;
         }
         
@@ -86,7 +86,7 @@ namespace ASP {
             __parser.AddParsedSubObject(__ctrl3);
             // 225837 + 1425 = 227262, the start offset of the literal that follows this page view,
             // which shows the page view spans its DIV and both surrounding literals.
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 225837, 1425, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 225837, 1425, false);
             return __ctrl;
         }
         
@@ -98,7 +98,7 @@ namespace ASP {
 
                 <!-- Beginning of User Acceptance Policy Tab -->
                 ");
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 227262, 138, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 227262, 138, true);
             return __ctrl;
         }
         
@@ -115,7 +115,7 @@ namespace ASP {
                     <td style=""width: 350px;"">
                         User Acceptance Policy Option<span class=""requiredField"">*</span>
                         ");
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 227449, 528, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 227449, 528, true);
             return __ctrl;
         }
         
@@ -139,7 +139,7 @@ namespace ASP {
 
 #line default
 #line hidden
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 228120, 71, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 228120, 71, false);
             return __ctrl;
         }
         
@@ -158,7 +158,7 @@ namespace ASP {
 
 #line default
 #line hidden
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 228221, 89, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 228221, 89, false);
             return __ctrl;
         }
         
@@ -177,7 +177,7 @@ namespace ASP {
 
 #line default
 #line hidden
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 228340, 79, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 228340, 79, false);
             return __ctrl;
         }
         
@@ -212,7 +212,7 @@ namespace ASP {
             
 #line default
 #line hidden
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 227977, 524, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 227977, 524, false);
             return __ctrl;
         }
         
@@ -228,7 +228,7 @@ namespace ASP {
                     <br /><br />
                     <strong>User Acceptance Policy</strong><br />
                     ");
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 228501, 230, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 228501, 230, true);
             return __ctrl;
         }
         
@@ -289,7 +289,7 @@ namespace ASP {
             
 #line default
 #line hidden
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 228731, 490, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 228731, 490, false);
             return __ctrl;
         }
         
@@ -299,7 +299,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.LiteralControl(@"
                     </div>
                 ");
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 229221, 46, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 229221, 46, true);
             return __ctrl;
         }
         
@@ -335,7 +335,7 @@ namespace ASP {
             __parser.AddParsedSubObject(__ctrl4);
             __ctrl5 = this.__BuildControl__control1108();
             __parser.AddParsedSubObject(__ctrl5);
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 227400, 1889, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 227400, 1889, false);
             return __ctrl;
         }
         
@@ -345,7 +345,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.LiteralControl(@"
                 <!-- End of User Acceptance Policy Tab -->
             ");
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 229289, 74, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 229289, 74, true);
             return __ctrl;
         }
         
@@ -495,7 +495,7 @@ namespace ASP {
             // The trace span 29242 + 200144 = 229386 ends exactly where the literal after the
             // multipage begins. Each trace pair is an offset and a length in the markup, and
             // adjacent controls tile it without gaps.
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 29242, 200144, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 29242, 200144, false);
             return __ctrl;
         }
         
@@ -510,7 +510,7 @@ namespace ASP {
         <div style=""width: 1195px; padding-top: 10px;"">
         <div style=""float:right;"">
         ");
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 229386, 107, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 229386, 107, true);
             return __ctrl;
         }
         
@@ -518,7 +518,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control1111() {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("Save");
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 229624, 4, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 229624, 4, true);
             return __ctrl;
         }
         
@@ -548,7 +548,7 @@ namespace ASP {
             // changing the label means changing this literal.
             __ctrl1 = this.__BuildControl__control1111();
             __parser.AddParsedSubObject(__ctrl1);
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 229493, 152, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 229493, 152, false);
             return __ctrl;
         }
         
@@ -557,7 +557,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(@"
         ");
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 229645, 10, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 229645, 10, true);
             return __ctrl;
         }
         
@@ -565,7 +565,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control1113() {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("Save & Close");
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 229766, 12, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 229766, 12, true);
             return __ctrl;
         }
         
@@ -591,7 +591,7 @@ namespace ASP {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __ctrl1 = this.__BuildControl__control1113();
             __parser.AddParsedSubObject(__ctrl1);
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 229655, 140, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 229655, 140, false);
             return __ctrl;
         }
         
@@ -603,7 +603,7 @@ namespace ASP {
         </div>
         <br /><br />
         ");
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 229795, 64, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 229795, 64, true);
             return __ctrl;
         }
         
@@ -625,7 +625,7 @@ namespace ASP {
             // reaches the user through a validation summary or script that reads the validators.
             __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             __ctrl.ErrorMessage = "Inactivity Time Out is a required field";
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 229859, 209, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 229859, 209, false);
             return __ctrl;
         }
         
@@ -634,7 +634,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(@"
         ");
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 230068, 10, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 230068, 10, true);
             return __ctrl;
         }
         
@@ -651,7 +651,7 @@ namespace ASP {
             __ctrl.ControlToValidate = "RemoteInactivityTimeout";
             __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             __ctrl.ErrorMessage = "Inactivity Time Out for Allowed IP Ranges is a required field";
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 230078, 237, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 230078, 237, false);
             return __ctrl;
         }
         
@@ -660,7 +660,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(@"
         ");
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 230315, 10, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 230315, 10, true);
             return __ctrl;
         }
         
@@ -677,7 +677,7 @@ namespace ASP {
             __ctrl.ControlToValidate = "AutoClearClipboard";
             __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             __ctrl.ErrorMessage = "Automatically Clear Clipboard is a required field";
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 230325, 220, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 230325, 220, false);
             return __ctrl;
         }
         
@@ -686,7 +686,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(@"
         ");
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 230545, 10, true);
+            this.__PageInspector_SetTraceData(__ctrl, null, 230545, 10, true);
             return __ctrl;
         }
         
@@ -705,7 +705,7 @@ namespace ASP {
             // validation.
             __ctrl.Enabled = false;
             __ctrl.ErrorMessage = "Set Time is a required field";
-            this.__PageInspector_SetTraceData(__ctrl, ((object)(null)), 230555, 214, false);
+            this.__PageInspector_SetTraceData(__ctrl, null, 230555, 214, false);
             return __ctrl;
         }
     }

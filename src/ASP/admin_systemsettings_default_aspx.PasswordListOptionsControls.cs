@@ -82,7 +82,7 @@ namespace ASP {
                 // replaced by skin settings.
                 this.__BuildControl__control891(@__ctrl.Items);
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 182668, 397, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 182668, 397, false);
 
             return @__ctrl;
         }
@@ -99,7 +99,7 @@ namespace ASP {
                         <strong>When copying settings from a Template to a Password List, allow a different image for the Password List to be selected:</strong>&nbsp;(not applicable to Add Password List Wizard)
                          ");
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 183065, 281, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 183065, 281, true);
 
             return @__ctrl;
         }
@@ -172,7 +172,7 @@ namespace ASP {
 
                 this.__BuildControl__control895(@__ctrl.Items);
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 183346, 316, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 183346, 316, false);
 
             return @__ctrl;
         }
@@ -192,7 +192,7 @@ namespace ASP {
                         <br />
                         ");
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 183662, 435, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 183662, 435, true);
 
             return @__ctrl;
         }
@@ -265,7 +265,7 @@ namespace ASP {
 
                 this.__BuildControl__control899(@__ctrl.Items);
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 184097, 322, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 184097, 322, false);
 
             return @__ctrl;
         }
@@ -283,7 +283,7 @@ namespace ASP {
                         <br />
                         ");
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 184419, 307, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 184419, 307, true);
 
             return @__ctrl;
         }
@@ -356,7 +356,7 @@ namespace ASP {
 
                 this.__BuildControl__control903(@__ctrl.Items);
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 184726, 323, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 184726, 323, false);
 
             return @__ctrl;
         }
@@ -375,7 +375,7 @@ namespace ASP {
                         <strong>When creating a new Password List, and copying settings from a Template, automatically select the option to link the Password List to the Template:</strong>&nbsp;(not applicable to Add Password List Wizard)<br />
                         ");
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 185049, 314, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 185049, 314, true);
 
             return @__ctrl;
         }
@@ -447,7 +447,7 @@ namespace ASP {
 
                 this.__BuildControl__control907(@__ctrl.Items);
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 185363, 291, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 185363, 291, false);
 
             return @__ctrl;
         }
@@ -464,7 +464,7 @@ namespace ASP {
                         <strong>When creating a new Password List, and the settings are being Linked to a Template, allow users to uncheck the option for linking it to the Template:</strong>&nbsp;(not applicable to Add Password List Wizard)<br />
                         ");
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 185654, 316, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 185654, 316, true);
 
             return @__ctrl;
         }
@@ -535,7 +535,7 @@ namespace ASP {
 
                 this.__BuildControl__control911(@__ctrl.Items);
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 185970, 291, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 185970, 291, false);
 
             return @__ctrl;
         }
@@ -553,7 +553,7 @@ namespace ASP {
 
                         <strong>Allow users to copy/move/link passwords to Password Lists which they have View access to:</strong>&nbsp;");
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 186261, 180, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 186261, 180, true);
 
             return @__ctrl;
         }
@@ -581,7 +581,7 @@ namespace ASP {
                 // and link are then limited to lists with Modify or Admin rights.
                 @__ctrl.ToolTip = @"If you select No for this option, the users can only copy/move/link to Password Lists they have Modify or Admin rights to";
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 186441, 227, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 186441, 227, false);
 
             return @__ctrl;
         }
@@ -596,7 +596,7 @@ namespace ASP {
                         <br />
                         ");
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 186668, 58, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 186668, 58, true);
 
             return @__ctrl;
         }
@@ -669,7 +669,7 @@ namespace ASP {
 
                 this.__BuildControl__control916(@__ctrl.Items);
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 186726, 306, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 186726, 306, false);
 
             return @__ctrl;
         }
@@ -689,7 +689,7 @@ namespace ASP {
                         <br />
                         ");
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 187032, 332, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 187032, 332, true);
 
             return @__ctrl;
         }
@@ -761,7 +761,7 @@ namespace ASP {
 
                 this.__BuildControl__control920(@__ctrl.Items);
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 187364, 305, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 187364, 305, false);
 
             return @__ctrl;
         }
@@ -777,7 +777,7 @@ namespace ASP {
 
                         <strong>When searching for users in order to grant them access to Password Lists, only show users who are in the same Security Groups as the person granting the access:</strong>&nbsp;");
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 187669, 251, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 187669, 251, true);
 
             return @__ctrl;
         }
@@ -804,7 +804,7 @@ namespace ASP {
                 // Administrators working in the Administration area are not affected.
                 @__ctrl.ToolTip = @"This only applies to the main interface that regular users have access to, and does not affect Security Administrators whilst working in the 'Administration' area";
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 187920, 268, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 187920, 268, false);
 
             return @__ctrl;
         }
@@ -819,7 +819,7 @@ namespace ASP {
                         <br />
                         ");
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 188188, 58, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 188188, 58, true);
 
             return @__ctrl;
         }
@@ -891,7 +891,7 @@ namespace ASP {
 
                 this.__BuildControl__control925(@__ctrl.Items);
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 188246, 317, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 188246, 317, false);
 
             return @__ctrl;
         }
@@ -914,7 +914,7 @@ namespace ASP {
                                 <td style=""vertical-align: top;"">
                                      ");
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 188563, 478, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 188563, 478, true);
 
             return @__ctrl;
         }
@@ -992,7 +992,7 @@ namespace ASP {
                 // the choices render left to right as Yes, No.
                 this.__BuildControl__control929(@__ctrl.Items);
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 189041, 364, false);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 189041, 364, false);
 
             return @__ctrl;
         }
@@ -1011,7 +1011,7 @@ namespace ASP {
                                     And name the Private Password List:
                                     ");
 
-            this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 189405, 323, true);
+            this.__PageInspector_SetTraceData(@__ctrl, null, 189405, 323, true);
 
             return @__ctrl;
         }

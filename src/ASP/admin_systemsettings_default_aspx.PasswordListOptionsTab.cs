@@ -18,20 +18,20 @@ namespace ASP {
             #line default
 
             #line 534 ""
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             #line default
             #line 534 ""
-            ((System.Web.UI.Control)(@__ctrl)).ID = "DeletedPasswordListAlert";
+            @__ctrl.ID = "DeletedPasswordListAlert";
 
             #line default
 
             #line 534 ""
-            ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Skin = "Metro";
+            @__ctrl.Skin = "Metro";
 
             #line default
             #line 534 ""
-            ((Telerik.Web.UI.RadDataBoundControl)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(225D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(225D, System.Web.UI.WebControls.UnitType.Pixel);
 
             #line default
             #line 534 ""
@@ -90,11 +90,11 @@ namespace ASP {
             #line default
 
             #line 29 ""
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             #line default
             #line 29 ""
-            ((System.Web.UI.Control)(@__ctrl)).ID = "PasswordListOptionsPage";
+            @__ctrl.ID = "PasswordListOptionsPage";
 
             #line default
 

@@ -121,9 +121,9 @@ namespace ASP {
             // field.
             this.PasswordOptionsPage = @__ctrl;
             
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
-            ((System.Web.UI.Control)(@__ctrl)).ID = "PasswordOptionsPage";
+            @__ctrl.ID = "PasswordOptionsPage";
             
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control974();

@@ -9,7 +9,7 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public admin_systemsettings_default_aspx() {
-            ((System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/admin/systemsettings/default.aspx";
+            this.AppRelativeVirtualPath = "~/admin/systemsettings/default.aspx";
         }
 
         // Tracing for the Page Inspector, a design-time tool that is absent here: records nothing.
