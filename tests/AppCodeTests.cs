@@ -7,8 +7,8 @@ using Xunit;
 
 namespace Tests
 {
-    // The rules the jobs rest on; Functions runs against the SQL Server stand-in that ./run starts.
-    // administration.IsAdmin needs a signed-in request: JobTests reach it through the site.
+    // The rules the page rests on; Functions runs against the SQL Server stand-in that ./run starts.
+    // administration.IsAdmin needs a signed-in request: SiteTests reach it through the site.
     public class AppCodeTests
     {
         [Fact]

@@ -7,8 +7,8 @@ using Xunit;
 
 namespace Tests
 {
-    // The page's jobs, run over HTTP against the site that ./run starts, as a browser runs them.
-    public class JobTests
+    // What the page does for its users, run over HTTP against the site that ./run starts, as a browser runs it.
+    public class SiteTests
     {
         static DataRow Stored()
         {
