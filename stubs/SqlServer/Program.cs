@@ -46,7 +46,7 @@ namespace SqlServerStandIn
             Settings = new Dictionary<string, string>(Defaults);
         }
 
-        /// <summary>Runs a procedure: null when it is not held here, else its result set (or none).</summary>
+        /// <summary>Runs a procedure: false when it is not held here, else true with its result set (or none).</summary>
         public bool Run(string proc, Dictionary<string, object> args, out List<string> columns, out List<string[]> rows)
         {
             columns = null; rows = null;
